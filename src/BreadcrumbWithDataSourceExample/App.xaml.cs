@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace BreadcrumbWithDataSourceExample
+{
+    public partial class App : Application
+    {
+    }
+}
